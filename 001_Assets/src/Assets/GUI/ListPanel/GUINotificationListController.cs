@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class GUINotificationListController : GUIGroupListController<Notifications.Notification, GUIFriendRequestNotificationController> 
+{
+	
+}

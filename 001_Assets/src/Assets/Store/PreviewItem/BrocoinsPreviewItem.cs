@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class BrocoinsPreviewItem : PreviewItem
+{
+
+	public int Brocoins { get; private set; }
+	
+	public BrocoinsPreviewItem (int value) {
+		Brocoins = value;
+	}
+}

@@ -1,0 +1,6 @@
+using Tournaments;
+using UnityEngine;
+
+public class GUITournamentHallOfFameList : GUIGroupListController<Tournament, GUITournamentHallOfFameListItem>
+{
+}

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class GUITournamentInvitedUserList : GUIGroupListController<GUITournamentInvitedUserListItem.InvitedUserListItem, GUITournamentInvitedUserListItem>
+{
+}

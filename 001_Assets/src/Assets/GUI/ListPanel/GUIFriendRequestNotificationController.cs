@@ -1,0 +1,9 @@
+using Notifications;
+
+public class GUIFriendRequestNotificationController : GUIListItem<Notification>
+{
+	protected override string Label(Notification notification)
+	{
+		return notification.Sender;
+	}
+}

@@ -1,0 +1,7 @@
+namespace Notifications
+{
+	public class Notification
+	{
+		public string Sender;
+	}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public abstract class BaseAbility : MonoBehaviour
+{
+	public enum AbilityTypes
+	{
+		Attack,
+		Defend,
+		Jump
+	}
+}

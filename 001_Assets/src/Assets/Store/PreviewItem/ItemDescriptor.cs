@@ -1,0 +1,5 @@
+public class ItemDescriptor
+{
+	public string Id;
+	public string Name;
+}

@@ -1,0 +1,7 @@
+public class RankPath
+{
+	public class Checkpoint
+	{
+		public int Trophies;
+	}
+}

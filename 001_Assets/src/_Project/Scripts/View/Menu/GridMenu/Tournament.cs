@@ -1,0 +1,7 @@
+namespace Tournaments
+{
+	public class Tournament
+	{
+		public string Name;
+	}
+}

@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.SocialPlatforms;
-using System.Runtime.CompilerServices;
 namespace UnityEngine.SocialPlatforms
 {
     public class GKAchievementReporter

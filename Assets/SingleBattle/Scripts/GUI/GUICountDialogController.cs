@@ -30,7 +30,7 @@ public class GUICountDialogController : MonoBehaviour
 	private static TimeSpan GetRemainingTime()
 	{
 		if (DateTime.Now.IsDaylightSavingTime())
-			return TimeSpan.FromHours(22) - DateTime.UtcNow.ToUniversalTime().AddHours(3).TimeOfDay;
-		return TimeSpan.FromHours(22) - DateTime.UtcNow.ToUniversalTime().AddHours(2).TimeOfDay;
+			return TimeSpan.FromHours(22) - DateTime.UtcNow.AddHours(3).TimeOfDay;
+		return TimeSpan.FromHours(22) - DateTime.UtcNow.AddHours(2).TimeOfDay;
 	}
 }
